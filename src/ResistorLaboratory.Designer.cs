@@ -1,0 +1,344 @@
+namespace ObreLor
+{
+	partial class ResistorLaboratory
+	{
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+
+		/// <summary> 
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ResistorLaboratory));
+			this.grbValue = new System.Windows.Forms.GroupBox();
+			this.txtVTemperature = new System.Windows.Forms.TextBox();
+			this.lblVTemperature = new System.Windows.Forms.Label();
+			this.txtVTolerance = new System.Windows.Forms.TextBox();
+			this.lblVTolerance = new System.Windows.Forms.Label();
+			this.txtMOhm = new System.Windows.Forms.TextBox();
+			this.lblMOhm = new System.Windows.Forms.Label();
+			this.txtKOhm = new System.Windows.Forms.TextBox();
+			this.lblKOhm = new System.Windows.Forms.Label();
+			this.txtOhm = new System.Windows.Forms.TextBox();
+			this.lblOhm = new System.Windows.Forms.Label();
+			this.grbColors = new System.Windows.Forms.GroupBox();
+			this.cmbThird = new ObreLor.ComboBoxSpecial();
+			this.lblThird = new System.Windows.Forms.Label();
+			this.cmbTemperature = new ObreLor.ComboBoxSpecial();
+			this.lblTemperature = new System.Windows.Forms.Label();
+			this.cmbTolerance = new ObreLor.ComboBoxSpecial();
+			this.lblTolerance = new System.Windows.Forms.Label();
+			this.cmbMultiplicator = new ObreLor.ComboBoxSpecial();
+			this.lblMultiplicator = new System.Windows.Forms.Label();
+			this.cmbSecond = new ObreLor.ComboBoxSpecial();
+			this.lblSecond = new System.Windows.Forms.Label();
+			this.cmbFirst = new ObreLor.ComboBoxSpecial();
+			this.lblFirst = new System.Windows.Forms.Label();
+			this.grbValue.SuspendLayout();
+			this.grbColors.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// grbValue
+			// 
+			resources.ApplyResources(this.grbValue, "grbValue");
+			this.grbValue.Controls.Add(this.txtVTemperature);
+			this.grbValue.Controls.Add(this.lblVTemperature);
+			this.grbValue.Controls.Add(this.txtVTolerance);
+			this.grbValue.Controls.Add(this.lblVTolerance);
+			this.grbValue.Controls.Add(this.txtMOhm);
+			this.grbValue.Controls.Add(this.lblMOhm);
+			this.grbValue.Controls.Add(this.txtKOhm);
+			this.grbValue.Controls.Add(this.lblKOhm);
+			this.grbValue.Controls.Add(this.txtOhm);
+			this.grbValue.Controls.Add(this.lblOhm);
+			this.grbValue.Name = "grbValue";
+			this.grbValue.TabStop = false;
+			// 
+			// txtVTemperature
+			// 
+			resources.ApplyResources(this.txtVTemperature, "txtVTemperature");
+			this.txtVTemperature.Name = "txtVTemperature";
+			// 
+			// lblVTemperature
+			// 
+			resources.ApplyResources(this.lblVTemperature, "lblVTemperature");
+			this.lblVTemperature.Name = "lblVTemperature";
+			// 
+			// txtVTolerance
+			// 
+			resources.ApplyResources(this.txtVTolerance, "txtVTolerance");
+			this.txtVTolerance.Name = "txtVTolerance";
+			// 
+			// lblVTolerance
+			// 
+			resources.ApplyResources(this.lblVTolerance, "lblVTolerance");
+			this.lblVTolerance.Name = "lblVTolerance";
+			// 
+			// txtMOhm
+			// 
+			resources.ApplyResources(this.txtMOhm, "txtMOhm");
+			this.txtMOhm.Name = "txtMOhm";
+			// 
+			// lblMOhm
+			// 
+			resources.ApplyResources(this.lblMOhm, "lblMOhm");
+			this.lblMOhm.Name = "lblMOhm";
+			// 
+			// txtKOhm
+			// 
+			resources.ApplyResources(this.txtKOhm, "txtKOhm");
+			this.txtKOhm.Name = "txtKOhm";
+			// 
+			// lblKOhm
+			// 
+			resources.ApplyResources(this.lblKOhm, "lblKOhm");
+			this.lblKOhm.Name = "lblKOhm";
+			// 
+			// txtOhm
+			// 
+			resources.ApplyResources(this.txtOhm, "txtOhm");
+			this.txtOhm.Name = "txtOhm";
+			// 
+			// lblOhm
+			// 
+			resources.ApplyResources(this.lblOhm, "lblOhm");
+			this.lblOhm.Name = "lblOhm";
+			// 
+			// grbColors
+			// 
+			resources.ApplyResources(this.grbColors, "grbColors");
+			this.grbColors.Controls.Add(this.cmbThird);
+			this.grbColors.Controls.Add(this.lblThird);
+			this.grbColors.Controls.Add(this.cmbTemperature);
+			this.grbColors.Controls.Add(this.lblTemperature);
+			this.grbColors.Controls.Add(this.cmbTolerance);
+			this.grbColors.Controls.Add(this.lblTolerance);
+			this.grbColors.Controls.Add(this.cmbMultiplicator);
+			this.grbColors.Controls.Add(this.lblMultiplicator);
+			this.grbColors.Controls.Add(this.cmbSecond);
+			this.grbColors.Controls.Add(this.lblSecond);
+			this.grbColors.Controls.Add(this.cmbFirst);
+			this.grbColors.Controls.Add(this.lblFirst);
+			this.grbColors.Name = "grbColors";
+			this.grbColors.TabStop = false;
+			// 
+			// cmbThird
+			// 
+			resources.ApplyResources(this.cmbThird, "cmbThird");
+			this.cmbThird.DataBindings.Add(new System.Windows.Forms.Binding("SelectedIndex", global::ObreLor.Properties.Settings.Default, "ResistorLaboratoryThird", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.cmbThird.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+			this.cmbThird.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbThird.FormattingEnabled = true;
+			this.cmbThird.Items.AddRange(new object[] {
+            resources.GetString("cmbThird.Items"),
+            resources.GetString("cmbThird.Items1"),
+            resources.GetString("cmbThird.Items2"),
+            resources.GetString("cmbThird.Items3"),
+            resources.GetString("cmbThird.Items4"),
+            resources.GetString("cmbThird.Items5"),
+            resources.GetString("cmbThird.Items6"),
+            resources.GetString("cmbThird.Items7"),
+            resources.GetString("cmbThird.Items8"),
+            resources.GetString("cmbThird.Items9")});
+			this.cmbThird.Name = "cmbThird";
+			this.cmbThird.SelectedIndex = global::ObreLor.Properties.Settings.Default.ResistorLaboratoryThird;
+			this.cmbThird.SelectedIndexChanged += new System.EventHandler(this.OnSelectedIndexChanged);
+			// 
+			// lblThird
+			// 
+			resources.ApplyResources(this.lblThird, "lblThird");
+			this.lblThird.Name = "lblThird";
+			// 
+			// cmbTemperature
+			// 
+			resources.ApplyResources(this.cmbTemperature, "cmbTemperature");
+			this.cmbTemperature.DataBindings.Add(new System.Windows.Forms.Binding("SelectedIndex", global::ObreLor.Properties.Settings.Default, "ResistorLaboratoryTemperature", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.cmbTemperature.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+			this.cmbTemperature.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbTemperature.FormattingEnabled = true;
+			this.cmbTemperature.Items.AddRange(new object[] {
+            resources.GetString("cmbTemperature.Items"),
+            resources.GetString("cmbTemperature.Items1"),
+            resources.GetString("cmbTemperature.Items2"),
+            resources.GetString("cmbTemperature.Items3"),
+            resources.GetString("cmbTemperature.Items4"),
+            resources.GetString("cmbTemperature.Items5"),
+            resources.GetString("cmbTemperature.Items6"),
+            resources.GetString("cmbTemperature.Items7"),
+            resources.GetString("cmbTemperature.Items8")});
+			this.cmbTemperature.Name = "cmbTemperature";
+			this.cmbTemperature.SelectedIndex = global::ObreLor.Properties.Settings.Default.ResistorLaboratoryTemperature;
+			this.cmbTemperature.SelectedIndexChanged += new System.EventHandler(this.OnSelectedIndexChanged);
+			// 
+			// lblTemperature
+			// 
+			resources.ApplyResources(this.lblTemperature, "lblTemperature");
+			this.lblTemperature.Name = "lblTemperature";
+			// 
+			// cmbTolerance
+			// 
+			resources.ApplyResources(this.cmbTolerance, "cmbTolerance");
+			this.cmbTolerance.DataBindings.Add(new System.Windows.Forms.Binding("SelectedIndex", global::ObreLor.Properties.Settings.Default, "ResistorLaboratoryTolerance", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.cmbTolerance.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+			this.cmbTolerance.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbTolerance.FormattingEnabled = true;
+			this.cmbTolerance.Items.AddRange(new object[] {
+            resources.GetString("cmbTolerance.Items"),
+            resources.GetString("cmbTolerance.Items1"),
+            resources.GetString("cmbTolerance.Items2"),
+            resources.GetString("cmbTolerance.Items3"),
+            resources.GetString("cmbTolerance.Items4"),
+            resources.GetString("cmbTolerance.Items5"),
+            resources.GetString("cmbTolerance.Items6")});
+			this.cmbTolerance.Name = "cmbTolerance";
+			this.cmbTolerance.SelectedIndex = global::ObreLor.Properties.Settings.Default.ResistorLaboratoryTolerance;
+			this.cmbTolerance.SelectedIndexChanged += new System.EventHandler(this.OnSelectedIndexChanged);
+			// 
+			// lblTolerance
+			// 
+			resources.ApplyResources(this.lblTolerance, "lblTolerance");
+			this.lblTolerance.Name = "lblTolerance";
+			// 
+			// cmbMultiplicator
+			// 
+			resources.ApplyResources(this.cmbMultiplicator, "cmbMultiplicator");
+			this.cmbMultiplicator.DataBindings.Add(new System.Windows.Forms.Binding("SelectedIndex", global::ObreLor.Properties.Settings.Default, "ResistorLaboratoryMultiplicator", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.cmbMultiplicator.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+			this.cmbMultiplicator.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbMultiplicator.FormattingEnabled = true;
+			this.cmbMultiplicator.Items.AddRange(new object[] {
+            resources.GetString("cmbMultiplicator.Items"),
+            resources.GetString("cmbMultiplicator.Items1"),
+            resources.GetString("cmbMultiplicator.Items2"),
+            resources.GetString("cmbMultiplicator.Items3"),
+            resources.GetString("cmbMultiplicator.Items4"),
+            resources.GetString("cmbMultiplicator.Items5"),
+            resources.GetString("cmbMultiplicator.Items6"),
+            resources.GetString("cmbMultiplicator.Items7"),
+            resources.GetString("cmbMultiplicator.Items8"),
+            resources.GetString("cmbMultiplicator.Items9")});
+			this.cmbMultiplicator.Name = "cmbMultiplicator";
+			this.cmbMultiplicator.SelectedIndex = global::ObreLor.Properties.Settings.Default.ResistorLaboratoryMultiplicator;
+			this.cmbMultiplicator.SelectedIndexChanged += new System.EventHandler(this.OnSelectedIndexChanged);
+			// 
+			// lblMultiplicator
+			// 
+			resources.ApplyResources(this.lblMultiplicator, "lblMultiplicator");
+			this.lblMultiplicator.Name = "lblMultiplicator";
+			// 
+			// cmbSecond
+			// 
+			resources.ApplyResources(this.cmbSecond, "cmbSecond");
+			this.cmbSecond.DataBindings.Add(new System.Windows.Forms.Binding("SelectedIndex", global::ObreLor.Properties.Settings.Default, "ResistorLaboratorySecond", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.cmbSecond.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+			this.cmbSecond.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbSecond.FormattingEnabled = true;
+			this.cmbSecond.Items.AddRange(new object[] {
+            resources.GetString("cmbSecond.Items"),
+            resources.GetString("cmbSecond.Items1"),
+            resources.GetString("cmbSecond.Items2"),
+            resources.GetString("cmbSecond.Items3"),
+            resources.GetString("cmbSecond.Items4"),
+            resources.GetString("cmbSecond.Items5"),
+            resources.GetString("cmbSecond.Items6"),
+            resources.GetString("cmbSecond.Items7"),
+            resources.GetString("cmbSecond.Items8"),
+            resources.GetString("cmbSecond.Items9")});
+			this.cmbSecond.Name = "cmbSecond";
+			this.cmbSecond.SelectedIndex = global::ObreLor.Properties.Settings.Default.ResistorLaboratorySecond;
+			this.cmbSecond.SelectedIndexChanged += new System.EventHandler(this.OnSelectedIndexChanged);
+			// 
+			// lblSecond
+			// 
+			resources.ApplyResources(this.lblSecond, "lblSecond");
+			this.lblSecond.Name = "lblSecond";
+			// 
+			// cmbFirst
+			// 
+			resources.ApplyResources(this.cmbFirst, "cmbFirst");
+			this.cmbFirst.DataBindings.Add(new System.Windows.Forms.Binding("SelectedIndex", global::ObreLor.Properties.Settings.Default, "ResistorLaboratoryFirst", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+			this.cmbFirst.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+			this.cmbFirst.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cmbFirst.FormattingEnabled = true;
+			this.cmbFirst.Items.AddRange(new object[] {
+            resources.GetString("cmbFirst.Items"),
+            resources.GetString("cmbFirst.Items1"),
+            resources.GetString("cmbFirst.Items2"),
+            resources.GetString("cmbFirst.Items3"),
+            resources.GetString("cmbFirst.Items4"),
+            resources.GetString("cmbFirst.Items5"),
+            resources.GetString("cmbFirst.Items6"),
+            resources.GetString("cmbFirst.Items7"),
+            resources.GetString("cmbFirst.Items8"),
+            resources.GetString("cmbFirst.Items9")});
+			this.cmbFirst.Name = "cmbFirst";
+			this.cmbFirst.SelectedIndex = global::ObreLor.Properties.Settings.Default.ResistorLaboratoryFirst;
+			this.cmbFirst.SelectedIndexChanged += new System.EventHandler(this.OnSelectedIndexChanged);
+			// 
+			// lblFirst
+			// 
+			resources.ApplyResources(this.lblFirst, "lblFirst");
+			this.lblFirst.Name = "lblFirst";
+			// 
+			// $this
+			// 
+			resources.ApplyResources(this, "$this");
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.grbValue);
+			this.Controls.Add(this.grbColors);
+			this.Name = "ResistorLaboratory";
+			this.grbValue.ResumeLayout(false);
+			this.grbValue.PerformLayout();
+			this.grbColors.ResumeLayout(false);
+			this.grbColors.PerformLayout();
+			this.ResumeLayout(false);
+
+		}
+
+		#endregion
+
+		private System.Windows.Forms.GroupBox grbValue;
+		private System.Windows.Forms.TextBox txtVTemperature;
+		private System.Windows.Forms.Label lblVTemperature;
+		private System.Windows.Forms.TextBox txtVTolerance;
+		private System.Windows.Forms.Label lblVTolerance;
+		private System.Windows.Forms.TextBox txtMOhm;
+		private System.Windows.Forms.Label lblMOhm;
+		private System.Windows.Forms.TextBox txtKOhm;
+		private System.Windows.Forms.Label lblKOhm;
+		private System.Windows.Forms.TextBox txtOhm;
+		private System.Windows.Forms.Label lblOhm;
+		private System.Windows.Forms.GroupBox grbColors;
+		private ComboBoxSpecial cmbThird;
+		private System.Windows.Forms.Label lblThird;
+		private ComboBoxSpecial cmbTemperature;
+		private System.Windows.Forms.Label lblTemperature;
+		private ComboBoxSpecial cmbTolerance;
+		private System.Windows.Forms.Label lblTolerance;
+		private ComboBoxSpecial cmbMultiplicator;
+		private System.Windows.Forms.Label lblMultiplicator;
+		private ComboBoxSpecial cmbSecond;
+		private System.Windows.Forms.Label lblSecond;
+		private ComboBoxSpecial cmbFirst;
+		private System.Windows.Forms.Label lblFirst;
+	}
+}
