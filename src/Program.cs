@@ -21,8 +21,10 @@ namespace ObreLor
 			while (NewLang)
 			{
 				// The culture is set before the form is built, so its resources load in the chosen
-				// language.
+				// language. Mono's Application.CurrentCulture leaves the thread's culture alone, so
+				// the numbers are formatted in the chosen language only when the thread gets it too.
 				Application.CurrentCulture = Settings.Default.LanguageInfo;
+				Thread.CurrentThread.CurrentCulture = Settings.Default.LanguageInfo;
 				Thread.CurrentThread.CurrentUICulture = Settings.Default.LanguageInfo;
 				Application.Run(new ObreLorForm());
 			}
