@@ -395,8 +395,9 @@ namespace ObreLor
             SetValues(0, 0);
             return;
             }
-         // Codes with an 'R' or 'k' marker are read as decimal notation and only 3 or 4 characters
-         // long are accepted. Any other length with a marker falls through to the error branch.
+         // Codes with an 'R' or 'k' marker are read as decimal notation, 'R' in ohm and 'k' in
+         // kilo-ohm, and only 3 or 4 characters long are accepted. Any other length with a marker
+         // falls through to the error branch.
          if ((value.Length == 4 || value.Length == 3) && (value.Contains("R") || value.Contains("k")))
             {
             double val = 0;
@@ -409,6 +410,9 @@ namespace ObreLor
             // parses as 47.
             if (double.TryParse(("0" + value.Replace('R', '.').Replace('k', '.')), NumberStyles.Number, numberInfo, out val))
                {
+               // A 'k' code is read in kilo-ohm and scaled to ohm, so "4k7" shows 4700 ohm.
+               if (value.Contains("k"))
+                  val *= 1000;
                this.txtThreeDigits.Error = false;
                SetValues(val, 5);
                return;
