@@ -217,8 +217,9 @@ namespace ObreLor.Controls
                     string valStr = mantStr.ToString();
 
                     // Two unit letters leave two points, for example "pn5" becomes "0..5". That
-                    // text does not parse, so it drops through to the error path.
-                    if (double.TryParse(valStr, out val))
+                    // text does not parse, so it drops through to the error path. The point is
+                    // read as the decimal separator whatever the user's culture.
+                    if (double.TryParse(valStr, System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.InvariantInfo, out val))
                     {
                         txtThreeDigits.Error = false;
                         SetValues(val * mult, 5, 0);
@@ -482,8 +483,8 @@ namespace ObreLor.Controls
         }
 
         /// <summary>
-        /// Three characters must contain an R as the decimal point. For example "4R7" gives 4.7,
-        /// which is passed to the picofarad field without scaling. Four characters follow the
+        /// Three characters must contain an R as the decimal point. For example "4R7" gives 4.7 µF,
+        /// which is scaled to picofarads like the four-character codes. Four characters follow the
         /// tantalum layout, but use this letter set and these voltages. Any other text, including
         /// empty text, is flagged as an error.
         /// </summary>
@@ -496,11 +497,12 @@ namespace ObreLor.Controls
                 if ((immeText.Contains("R")))
                 {
                     double val = 0;
-                    // The leading zero lets a code such as "R47" parse as "0.47".
-                    if (double.TryParse("0" + immeText.Replace('R', '.'), out val))
+                    // The leading zero lets a code such as "R47" parse as "0.47", whatever the
+                    // user's culture.
+                    if (double.TryParse("0" + immeText.Replace('R', '.'), System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.InvariantInfo, out val))
                     {
                         txtAluminumElectrolytic.Error = false;
-                        SetValues(val, 0, 0);
+                        SetValues(val * 1000000, 0, 0);
                         return;
                     }
                 }
