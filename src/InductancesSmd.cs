@@ -214,10 +214,10 @@ namespace ObreLor {
             // txtFourCharacter
             // 
             resources.ApplyResources(this.txtFourCharacter, "txtFourCharacter");
-            this.txtFourCharacter.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::ObreLor.Properties.Settings.Default, "ResistorSmdTwoDigits", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtFourCharacter.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::ObreLor.Properties.Settings.Default, "InductancesSmdFourCharacter", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtFourCharacter.Error = false;
             this.txtFourCharacter.Name = "txtFourCharacter";
-            this.txtFourCharacter.Text = global::ObreLor.Properties.Settings.Default.ResistorSmdTwoDigits;
+            this.txtFourCharacter.Text = global::ObreLor.Properties.Settings.Default.InductancesSmdFourCharacter;
             this.txtFourCharacter.TextChanged += new System.EventHandler(this.OnFourCharacterTextChanged);
             this.txtFourCharacter.Enter += new System.EventHandler(this.OnFourCharacterTextChanged);
             this.txtFourCharacter.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnFourCharacterKeyPress);
