@@ -55,7 +55,10 @@ namespace ObreLor.Controls
             }
             else if ((txtTwoCharacter.SelectionStart == 0) && (txtTwoCharacter.SelectionLength != 0))
             {
-                // First Selected - set multiplier
+                // First Selected - set multiplier, or erase the selection with Backspace
+                if (e.KeyChar == 0x08)
+                    return;
+
                 foreach (CharValue cv in ParamValues.TwoCharFirst)
                 {
                     if (e.KeyChar == cv.Character)
@@ -340,8 +343,8 @@ namespace ObreLor.Controls
                 double val = 0;
                 char mult = '\0'; char volt_ch = '\0';
 
-                // The front position is checked first, so when both ends hold voltage letters the
-                // first letter is the one used.
+                // The front position is checked first. When both ends hold voltage letters, the
+                // last one lands in mult and the check below flags the code.
                 if (volt.Contains(immeText.Substring(0, 1)))
                 {
                     if (double.TryParse(immeText.Substring(1, 2), out val))
@@ -359,9 +362,10 @@ namespace ObreLor.Controls
                     volt_ch = immeText[3];
                 }
 
-                // mult stays '\0' when neither end holds a voltage letter or the two digits do not
-                // parse. Both cases fall through to the error path.
-                if (mult != '\0')
+                // mult is no digit when neither end holds a voltage letter, the two digits do not
+                // parse or a voltage letter stands at both ends. These cases fall through to the
+                // error path.
+                if (char.IsDigit(mult))
                 {
                     double multip = 0;
                     double voltage = 0;
@@ -513,8 +517,8 @@ namespace ObreLor.Controls
                 double val = 0;
                 char mult = '\0'; char volt_ch = '\0';
 
-                // The front position is checked first, so a letter at the front always takes
-                // priority over one at the end.
+                // The front position is checked first. When both ends hold voltage letters, the
+                // last one lands in mult and the check below flags the code.
                 if (volt.Contains(immeText.Substring(0, 1)))
                 {
                     if (double.TryParse(immeText.Substring(1, 2), out val))
@@ -532,7 +536,7 @@ namespace ObreLor.Controls
                     volt_ch = immeText[3];
                 }
 
-                if (mult != '\0')
+                if (char.IsDigit(mult))
                 {
                     double multip = 0;
                     double voltage = 0;
