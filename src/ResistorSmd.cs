@@ -268,6 +268,9 @@ namespace ObreLor
             }
          else if (this.txtTwoCharacter.SelectionStart == 0 && this.txtTwoCharacter.SelectionLength != 0)
             {
+            // A selection from the start is replaced by the typed key, or erased by backspace.
+            if (e.KeyChar == '\b')
+               return;
             foreach (CharValue cv in ParamValues.TwoCharFirst)
                if (e.KeyChar == cv.Character)
                   return;
