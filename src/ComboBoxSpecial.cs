@@ -58,7 +58,7 @@ namespace ObreLor
                     { "gold",     new() { "gold",    "or",       "oro",      "oro",      "złoto" } },
                     { "silber",   new() { "silver",  "argent",   "argento",  "plata",    "srebro" } },
 
-                    { "<ohne>",   new() { "<without>", "<sans>",   "<nessuno>","<senza>",  "<bez>" } },
+                    { "<ohne>",   new() { "<without>", "<sans>",   "<senza>",  "<sin>",    "<bez>" } },
                     { "<keine>",  new() { "<none>",  "<non>",    "<nessuno>","<ninguno>","<brak>" } }
                 };
             }
@@ -193,7 +193,7 @@ namespace ObreLor
 				// Colours with all channels at 134 or below count as dark and get white text. For
 				// example (128,128,128) is dark, but (135,0,0) keeps black text.
 				if (item.Color.R <= 134 && item.Color.G <= 134 && item.Color.B <= 134) font = Color.White;
-				e.Graphics.FillRectangle(new SolidBrush(item.Color), e.Bounds);
+				using (SolidBrush brush = new SolidBrush(item.Color)) e.Graphics.FillRectangle(brush, e.Bounds);
 			}
 
 			TextRenderer.DrawText
@@ -216,7 +216,7 @@ namespace ObreLor
 			{
 				string item = Convert.ToString(SelectedItem);
 				if (string.IsNullOrEmpty(item) == false && pos <= item.Length)
-					return item.Substring(pos, len);
+					return item.Substring(pos, Math.Min(len, item.Length - pos));
 			}
 
 			// This is returned when nothing is selected, the item is empty, or pos is beyond its

@@ -20,6 +20,7 @@ namespace ObreLor {
             }
             set {
                 this._backColor = value;
+                this.ChangeColor();
             }
         }
 
