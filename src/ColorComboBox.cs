@@ -30,7 +30,7 @@ namespace ObreLor {
         /// <summary>
         /// Gets the text of the selected item. If no item selecte, returns an empty string.
         /// </summary>
-        public override string Text { get { string retVal = ""; if (SelectedIndex != -1) { retVal = clbColorListBox.Items[SelectedIndex].Value.ToString(); } return retVal; } }
+        public override string Text { get { string retVal = ""; if (SelectedIndex != -1) { retVal = clbColorListBox.Items[SelectedIndex].Text; } return retVal; } }
 
         /// <summary>
         /// Gets/sets the items of this control. Each item is defined by a string formatted as follows: Value|Hexadecimal|Text
@@ -240,7 +240,9 @@ namespace ObreLor {
         // <param name="e"></param>
         private void panTop_Paint(object sender, PaintEventArgs e) {
             // Make sure to also draw a border around this combobox.
-            e.Graphics.DrawRectangle(new Pen(SystemColors.WindowFrame, 3), e.ClipRectangle);
+            using (Pen pen = new Pen(SystemColors.WindowFrame, 3)) {
+                e.Graphics.DrawRectangle(pen, e.ClipRectangle);
+            }
         }
 
         //******************************************************************************
@@ -253,26 +255,36 @@ namespace ObreLor {
             // below.
             if (SelectedIndex == -1 || clbColorListBox.Items.Count == 0) {
                 // Draw white background.
-                e.Graphics.FillRectangle(new SolidBrush(this.BackColor), e.ClipRectangle);
+                using (SolidBrush brush = new SolidBrush(this.BackColor)) {
+                    e.Graphics.FillRectangle(brush, e.ClipRectangle);
+                }
             } else {
                 OwnerDrawnListBox.ColorItem curItem = clbColorListBox.Items[SelectedIndex];
 
                 if (curItem.Color == Color.Empty) {
                     // White background if no color selected.
-                    e.Graphics.FillRectangle(new SolidBrush(this.BackColor), e.ClipRectangle);
+                    using (SolidBrush brush = new SolidBrush(this.BackColor)) {
+                        e.Graphics.FillRectangle(brush, e.ClipRectangle);
+                    }
                 }
 
                 // This runs even for Color.Empty, painting over the background filled just above.
-                e.Graphics.FillRectangle(new SolidBrush(curItem.Color), e.ClipRectangle);
+                using (SolidBrush brush = new SolidBrush(curItem.Color)) {
+                    e.Graphics.FillRectangle(brush, e.ClipRectangle);
+                }
                 if (curItem.Color != Color.Empty) {
                     // Text is drawn only for coloured items, in a colour the list box works out
                     // for contrast. When the control is hidden it uses the system grey instead.
-                    e.Graphics.DrawString(curItem.Text, this.Font, new SolidBrush(Visible ? clbColorListBox.CalcTextColor(curItem.Color) : SystemColors.GrayText), SystemInformation.BorderSize.Width * 2, SystemInformation.BorderSize.Height * 2);
+                    using (SolidBrush brush = new SolidBrush(Visible ? clbColorListBox.CalcTextColor(curItem.Color) : SystemColors.GrayText)) {
+                        e.Graphics.DrawString(curItem.Text, this.Font, brush, SystemInformation.BorderSize.Width * 2, SystemInformation.BorderSize.Height * 2);
+                    }
                 }
             }
 
             // Height is reduced by one so the bottom edge of the frame stays inside the panel.
-            e.Graphics.DrawRectangle(new Pen(SystemColors.WindowFrame), e.ClipRectangle.X, e.ClipRectangle.Y, e.ClipRectangle.Width, e.ClipRectangle.Height - 1);
+            using (Pen pen = new Pen(SystemColors.WindowFrame)) {
+                e.Graphics.DrawRectangle(pen, e.ClipRectangle.X, e.ClipRectangle.Y, e.ClipRectangle.Width, e.ClipRectangle.Height - 1);
+            }
         }
 
         // <summary>
@@ -302,15 +314,21 @@ namespace ObreLor {
             // gives x = 7 and size = 3.
             int size = x / 2;
 
-            e.Graphics.FillRectangle(new SolidBrush(_listBoxVisible ? this.ForeColor : this.BackColor), e.ClipRectangle);
+            using (SolidBrush brush = new SolidBrush(_listBoxVisible ? this.ForeColor : this.BackColor)) {
+                e.Graphics.FillRectangle(brush, e.ClipRectangle);
+            }
 
             Point[] arrow = {new Point(x - size, y - size),
                 new Point(x + size, y - size),
                 new Point(x, y + size),
                 new Point(x - size, y - size)};
-            e.Graphics.FillPolygon(new SolidBrush(_listBoxVisible ? this.BackColor : this.ForeColor), arrow);
+            using (SolidBrush brush = new SolidBrush(_listBoxVisible ? this.BackColor : this.ForeColor)) {
+                e.Graphics.FillPolygon(brush, arrow);
+            }
 
-            e.Graphics.DrawRectangle(new Pen(SystemColors.WindowFrame), e.ClipRectangle.X, e.ClipRectangle.Y, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
+            using (Pen pen = new Pen(SystemColors.WindowFrame)) {
+                e.Graphics.DrawRectangle(pen, e.ClipRectangle.X, e.ClipRectangle.Y, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
+            }
         }
 
         // <summary>

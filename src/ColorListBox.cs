@@ -19,40 +19,49 @@ namespace ObreLor
 			// offscreen graphics since we're repainting twice to get the border around the scrollbar
 			using (Graphics g = Graphics.FromImage(OffScreen))
 			{
-				g.FillRectangle(new SolidBrush(this.BackColor), 0, 0, OffScreen.Width, OffScreen.Height);
+				using (SolidBrush brush = new SolidBrush(this.BackColor))
+					g.FillRectangle(brush, 0, 0, OffScreen.Width, OffScreen.Height);
 
 				int i = 0;
 				// Only the visible rows are drawn, from the scroll position for DrawCount rows.
 				for (int x = VScrollBar.Value; x < VScrollBar.Value + DrawCount; x++)
 				{
 					Color bkColor = Items[x].Color;
-					g.FillRectangle(new SolidBrush(bkColor), 1, i + 1,
-						ClientSize.Width - (VScrollBar.Visible ? VScrollBar.Width : 4), ItemHeight);
+					using (SolidBrush brush = new SolidBrush(bkColor))
+						g.FillRectangle(brush, 1, i + 1,
+							ClientSize.Width - (VScrollBar.Visible ? VScrollBar.Width : 4), ItemHeight);
 
 					// calc color based on background color
 					Color txtColor = CalcTextColor(bkColor);
 
-					g.DrawString(Items[x].Text, Font,
-						new SolidBrush(txtColor), _drawOffset, i);
+					using (SolidBrush brush = new SolidBrush(txtColor))
+						g.DrawString(Items[x].Text, Font,
+							brush, _drawOffset, i);
 					if (x == SelectedIndex)
 					{
-						Pen currentPen = new Pen(txtColor);
-						currentPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-						g.DrawRectangle(currentPen, 3, i + 2,
-							ClientSize.Width - 4 - (VScrollBar.Visible ? VScrollBar.Width : 4), ItemHeight - 4);
+						using (Pen currentPen = new Pen(txtColor))
+						{
+							currentPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
+							g.DrawRectangle(currentPen, 3, i + 2,
+								ClientSize.Width - 4 - (VScrollBar.Visible ? VScrollBar.Width : 4), ItemHeight - 4);
+						}
 					}
 					i += ItemHeight;
 				}
-				e.Graphics.FillRectangle(new SolidBrush(this.BackColor), e.ClipRectangle);
-				e.Graphics.DrawRectangle(new Pen(SystemColors.WindowFrame), 0, 0, ClientSize.Width - 1, ClientSize.Height - 1);
+				using (SolidBrush brush = new SolidBrush(this.BackColor))
+					e.Graphics.FillRectangle(brush, e.ClipRectangle);
+				using (Pen pen = new Pen(SystemColors.WindowFrame))
+					e.Graphics.DrawRectangle(pen, 0, 0, ClientSize.Width - 1, ClientSize.Height - 1);
 				e.Graphics.DrawImage(OffScreen, 1, 1);
 			}
 		}
 
 		protected override void OnPaintBackground(PaintEventArgs e)
 		{
-			e.Graphics.FillRectangle(new SolidBrush(this.BackColor), e.ClipRectangle);
-			e.Graphics.DrawRectangle(new Pen(SystemColors.WindowFrame), 0, 0, ClientSize.Width - 1, ClientSize.Height - 1);
+			using (SolidBrush brush = new SolidBrush(this.BackColor))
+				e.Graphics.FillRectangle(brush, e.ClipRectangle);
+			using (Pen pen = new Pen(SystemColors.WindowFrame))
+				e.Graphics.DrawRectangle(pen, 0, 0, ClientSize.Width - 1, ClientSize.Height - 1);
 		}
 
 		/// <summary>

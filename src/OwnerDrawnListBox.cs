@@ -105,8 +105,10 @@ namespace ObreLor
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			// The row is found from the click height, so with ItemHeight 20 and Value 3 a click at
-			// Y=45 selects index 5.
-			SelectedIndex = _vs.Value + (e.Y / ItemHeight);
+			// Y=45 selects index 5. A click below the last row selects nothing.
+			int index = _vs.Value + (e.Y / ItemHeight);
+			if (index < Items.Count)
+				SelectedIndex = index;
 			this.Refresh();
 		}
 
@@ -174,6 +176,9 @@ namespace ObreLor
 			// This local shadows the DrawCount property and counts only whole rows that fit.
 			int DrawCount = ClientSize.Height / ItemHeight;
 
+			// The old bitmap is released once the new one is in place, since setting the scrollbar
+			// can repaint the control on the way.
+			Bitmap oldOffScreen = _offScreen;
 			_vs.Bounds = new Rectangle(ClientSize.Width - _scrollWidth, 0, _scrollWidth, ClientSize.Height);
 			if (Items.Count > DrawCount)
 			{
@@ -191,7 +196,12 @@ namespace ObreLor
 				_offScreen = new Bitmap(ClientSize.Width - 2,
 					(ClientSize.Height > 3) ? ClientSize.Height - 4 : 97);
 			}
+			// An empty list sets Maximum to -1, which drags Minimum and Value down to -1 with it;
+			// Minimum is put back to 0 first so that the first row is again at the top.
+			_vs.Minimum = 0;
 			_vs.Maximum = Items.Count - 1;
+			if (oldOffScreen != null)
+				oldOffScreen.Dispose();
 		}
 
 		/// <summary>
