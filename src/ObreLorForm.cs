@@ -91,18 +91,18 @@ namespace ObreLor
         /// </summary>
         private void OnOptionsClick(object sender, EventArgs e)
         {
-            OptionsDialog frm = new OptionsDialog();
-
-            if (frm.ShowDialog(this) == DialogResult.OK)
+            using (OptionsDialog frm = new OptionsDialog())
             {
-                // Any OK result where the stored culture object differs from the current one
-                // closes the form with NewLang set, so the closing is told apart from a plain
-                // exit.
-                if ((object)Properties.Settings.Default.LanguageInfo != (object)Application.CurrentCulture)
+                if (frm.ShowDialog(this) == DialogResult.OK)
                 {
-                    // Change the language....
-                    Program.NewLang=true;
-                    this.Close();
+                    // An OK result where the stored culture differs from the current one closes
+                    // the form with NewLang set, so the closing is told apart from a plain exit.
+                    if (!Properties.Settings.Default.LanguageInfo.Equals(Application.CurrentCulture))
+                    {
+                        // Change the language....
+                        Program.NewLang=true;
+                        this.Close();
+                    }
                 }
             }
         }

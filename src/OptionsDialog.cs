@@ -79,13 +79,13 @@ namespace ObreLor
 
 		void OnControlChanged(object sender, EventArgs e)
 		{
-			btnOK.Enabled = (CurrentInfo != Application.CurrentCulture || ckbSaveWinPos.Checked != Settings.Default.SaveWindowPos);
+			btnOK.Enabled = (!CurrentInfo.Equals(Application.CurrentCulture) || ckbSaveWinPos.Checked != Settings.Default.SaveWindowPos);
 		}
 
 		void OnOKClick(object sender, EventArgs e)
 		{
 			// Settings is changed in memory only; nothing here calls Save.
-			if(CurrentInfo != Settings.Default.LanguageInfo)
+			if(!CurrentInfo.Equals(Settings.Default.LanguageInfo))
 				Settings.Default.LanguageInfo = CurrentInfo;
 			if(ckbSaveWinPos.Checked != Settings.Default.SaveWindowPos)
 				Settings.Default.SaveWindowPos = ckbSaveWinPos.Checked;
@@ -134,6 +134,7 @@ namespace ObreLor
 			this.ckbSaveWinPos.Name = "ckbSaveWinPos";
 			this.hlpOptions.SetShowHelp(this.ckbSaveWinPos, ((bool)(resources.GetObject("ckbSaveWinPos.ShowHelp"))));
 			this.ckbSaveWinPos.UseVisualStyleBackColor = true;
+			this.ckbSaveWinPos.CheckedChanged += new System.EventHandler(this.OnControlChanged);
 			// 
 			// cmbLanguage
 			// 
