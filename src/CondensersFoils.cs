@@ -28,8 +28,8 @@ namespace ObreLor
             txtPico.Text = dbl.ToString(ObreLorForm.DblFormat);
             // Dividing by 1000 and 1000000 turns the picofarad value into nano- and microfarads,
             // so 47000 pF shows as 47 nF and 0.047 µF.
-            txtNano.Text = Convert.ToDouble(dbl / 1000).ToString(ObreLorForm.DblFormat);
-            txtMikron.Text = Convert.ToDouble(dbl / 1000000).ToString(ObreLorForm.DblFormat);
+            txtNano.Text = (dbl / 1000).ToString(ObreLorForm.DblFormat);
+            txtMikron.Text = (dbl / 1000000).ToString(ObreLorForm.DblFormat);
             txtVTolerance.Text = cmbTolereance.Text + " %";
             txtVVoltage.Text = cmbVoltage.Text +" V";
         }

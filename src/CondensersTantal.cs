@@ -29,8 +29,8 @@ namespace ObreLor
             double dbl = (cmbFirst.Value * 10 + cmbSecond.Value) * cmbMultiplicator.Value;
 
             txtPico.Text = dbl.ToString(ObreLorForm.DblFormat);
-            txtNano.Text = Convert.ToDouble(dbl / 1000).ToString(ObreLorForm.DblFormat);
-            txtMikron.Text = Convert.ToDouble(dbl / 1000000).ToString(ObreLorForm.DblFormat);
+            txtNano.Text = (dbl / 1000).ToString(ObreLorForm.DblFormat);
+            txtMikron.Text = (dbl / 1000000).ToString(ObreLorForm.DblFormat);
             txtVVoltage.Text = cmbVoltage.Text + " V";
         }
     }

@@ -22,8 +22,8 @@ namespace ObreLor {
         }
 
         private void SetValues(double value, int tolerance) {
-            this.txtNanoHenry.Text = Convert.ToDouble(value).ToString(ObreLorForm.DblFormat);
-            this.txtMikroHenry.Text = Convert.ToDouble(value / 1000.0).ToString(ObreLorForm.DblFormat);
+            this.txtNanoHenry.Text = value.ToString(ObreLorForm.DblFormat);
+            this.txtMikroHenry.Text = (value / 1000.0).ToString(ObreLorForm.DblFormat);
             // A tolerance of zero marks the "no valid code" case and leaves the box empty.
             this.txtVTolerance.Text = (tolerance == 0) ? "" : string.Format("{0} %", tolerance);
         }

@@ -62,8 +62,8 @@ namespace ObreLor
 			double value = ((cmbFirst.Value * 10) + cmbSecond.Value) * cmbMultiplicator.Value;
 
 			txtOhm.Text = value.ToString(ObreLorForm.DblFormat);
-			txtKOhm.Text = Convert.ToDouble(value / 1000).ToString(ObreLorForm.DblFormat);
-			txtMOhm.Text = Convert.ToDouble(value / 1000000).ToString(ObreLorForm.DblFormat);
+			txtKOhm.Text = (value / 1000).ToString(ObreLorForm.DblFormat);
+			txtMOhm.Text = (value / 1000000).ToString(ObreLorForm.DblFormat);
 			txtVTolerance.Text = cmbTolerance.Text + " %";
 			txtVVoltage.Text = cmbVoltage.Text + " V";
 		}

@@ -44,8 +44,8 @@ namespace ObreLor
 			this.txtOhm.Text = _Value.ToString(ObreLorForm.DblFormat);
 			// Kilo- and mega-ohm fields are the same value divided by 1000 and 1000000, so 4700
 			// shows as 4.7 and 0.0047.
-			this.txtKOhm.Text = Convert.ToDouble(_Value / 1000.0).ToString(ObreLorForm.DblFormat);
-			this.txtMOhm.Text = Convert.ToDouble(_Value / 1000000.0).ToString(ObreLorForm.DblFormat);
+			this.txtKOhm.Text = (_Value / 1000.0).ToString(ObreLorForm.DblFormat);
+			this.txtMOhm.Text = (_Value / 1000000.0).ToString(ObreLorForm.DblFormat);
 			this.txtVTolerance.Text = this.cmbTolerance.Text + " %";
 			// The coefficient is shown as the selected item text followed by a fixed unit.
 			this.txtVTemperature.Text = this.cmbTemperature.Text + " x 10^-6/°C";

@@ -48,8 +48,8 @@ namespace ObreLor {
             // Ω, which shows as 47 kΩ and 0.047 MΩ.
             double pValue = ((cmbFirst.Value * 100.0 + cmbSecond.Value * 10.0 + cmbThird.Value) * cmbMultiplicator.Value);
             this.txtOhm.Text = pValue.ToString(ObreLorForm.DblFormat);
-            this.txtKOhm.Text = Convert.ToDouble(pValue / 1000).ToString(ObreLorForm.DblFormat);
-            this.txtMOhm.Text = Convert.ToDouble(pValue / 1000000).ToString(ObreLorForm.DblFormat);
+            this.txtKOhm.Text = (pValue / 1000).ToString(ObreLorForm.DblFormat);
+            this.txtMOhm.Text = (pValue / 1000000).ToString(ObreLorForm.DblFormat);
             this.txtVTolerance.Text = cmbTolerance.Text + " %";
             this.txtVVoltage.Text = cmbVoltage.Text + " V";
         }

@@ -37,9 +37,9 @@ namespace ObreLor
 			// 1000 = 47000 ohms.
 			_Value = (((this.cmbFirst.Value * 10) + this.cmbSecond.Value) * this.cmbMultiplicator.Value);
 			this.txtOhm.Text = _Value.ToString(ObreLorForm.DblFormat);
-			this.txtKOhm.Text = Convert.ToDouble(_Value / 1000.0).ToString(ObreLorForm.DblFormat);
+			this.txtKOhm.Text = (_Value / 1000.0).ToString(ObreLorForm.DblFormat);
 			// Same value scaled to mega-ohms, so 47000 shows as 0.047.
-			this.txtMOhm.Text = Convert.ToDouble(_Value / 1000000.0).ToString(ObreLorForm.DblFormat);
+			this.txtMOhm.Text = (_Value / 1000000.0).ToString(ObreLorForm.DblFormat);
 			this.txtVTolerance.Text = this.cmbTolerance.Text + " %";
 		}
 	}

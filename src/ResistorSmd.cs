@@ -231,8 +231,8 @@ namespace ObreLor
          // All four input boxes share these outputs, so the last box evaluated decides what is
          // shown. For example, 4700 shows as 4700, 4.7 and 0.0047.
          this.txtOhm.Text = value.ToString(ObreLorForm.DblFormat);
-         this.txtKOhm.Text = Convert.ToDouble(value / 1000).ToString(ObreLorForm.DblFormat);
-         this.txtMOhm.Text = Convert.ToDouble(value / 1000000).ToString(ObreLorForm.DblFormat);
+         this.txtKOhm.Text = (value / 1000).ToString(ObreLorForm.DblFormat);
+         this.txtMOhm.Text = (value / 1000000).ToString(ObreLorForm.DblFormat);
          // A tolerance of 0 marks "no result" and leaves the tolerance box blank instead of
          // showing "0 %".
          this.txtVTolerance.Text = tolerance == 0 ? "" : String.Format("{0} %", tolerance);

@@ -20,8 +20,8 @@ namespace ObreLor.Controls
         private void SetValues(double value, double tolerance, double voltage)
         {
             txtPico.Text = value.ToString(ObreLorForm.DblFormat);
-            txtNano.Text = Convert.ToDouble(value / 1000).ToString(ObreLorForm.DblFormat);
-            txtMikron.Text = Convert.ToDouble(value / 1000000).ToString(ObreLorForm.DblFormat);
+            txtNano.Text = (value / 1000).ToString(ObreLorForm.DblFormat);
+            txtMikron.Text = (value / 1000000).ToString(ObreLorForm.DblFormat);
 
             // Both fields share these boxes, so they must be blanked here or the previous field's
             // reading would remain.
