@@ -26,33 +26,33 @@ namespace ObreLor
 		/// </summary>
 		void OnSelectedIndexChanged(object sender, EventArgs e)
 		{
-			double a;
-			double vr1 = cmbSecondDigit.Value;
-			double vr2 = cmbThirdDigit.Value;
-			double vr3 = cmbFourthDigit.Value;
+			double value;
+			double secondDigit = cmbSecondDigit.Value;
+			double thirdDigit = cmbThirdDigit.Value;
+			double fourthDigit = cmbFourthDigit.Value;
 			
 			// A band whose Value equals this marker adds no digit but scales the others. The
 			// checks run in order, so only the first marked band counts.
-			if (vr1 == 9.99999999999e+09)
+			if (secondDigit == 9.99999999999e+09)
 			{
 				// Example: second band marked, third 4 and fourth 7 gives (4*10+7)*0.01 = 0.47.
-				a = (vr2 * 10d + vr3) * 0.01d;
+				value = (thirdDigit * 10d + fourthDigit) * 0.01d;
 			}
-			else if (vr2 == 9.99999999999e+09)
+			else if (thirdDigit == 9.99999999999e+09)
 			{
 				// Example: second band 4, third marked, fourth 7 gives 47*0.1 = 4.7.
-				a = (vr1 * 10d + vr3) * 0.1d;
+				value = (secondDigit * 10d + fourthDigit) * 0.1d;
 			}
-			else if (vr3 == 9.99999999999e+09)
+			else if (fourthDigit == 9.99999999999e+09)
 			{
-				a = (vr1 * 10d + vr2) * 1d;
+				value = (secondDigit * 10d + thirdDigit) * 1d;
 			}
 			else
 			{
 				// With no marked band, all three digits are used: 4, 7, 1 gives 471.
-				a = (vr1 * 100d + vr2 * 10d + vr3) * 1d;
+				value = (secondDigit * 100d + thirdDigit * 10d + fourthDigit) * 1d;
 			}
-			txtVMicron.Text = a.ToString(ObreLorForm.DblFormat);
+			txtVMicron.Text = value.ToString(ObreLorForm.DblFormat);
 			// The tolerance is shown as the chosen list text with a percent sign, not as a
 			// computed number.
 			txtVTolerance.Text = cmbTolerance.Text + " %";

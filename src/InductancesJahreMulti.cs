@@ -21,13 +21,13 @@ namespace ObreLor
 		}
 		void OnSelectedIndexChanged(object sender, EventArgs e)
 		{
-			double vr1 = cmbSecondDigit.Value;
-			double vr2 = cmbThirdDigit.Value;
-			double vr5 = cmbMultiplicator.Value;
+			double secondDigit = cmbSecondDigit.Value;
+			double thirdDigit = cmbThirdDigit.Value;
+			double multiplicator = cmbMultiplicator.Value;
 			// Two digits times the multiplier Value. Example: 4 and 7 with a multiplier of 10
 			// gives 470.
-			double var = (vr1 * 10d + vr2) * vr5;
-			txtVMicron.Text = var.ToString(ObreLorForm.DblFormat);
+			double value = (secondDigit * 10d + thirdDigit) * multiplicator;
+			txtVMicron.Text = value.ToString(ObreLorForm.DblFormat);
 			// Takes the list text as it stands, so the tolerance entries must already read as
 			// numbers.
 			txtVTolerance.Text = cmbTolerance.Text + " %";

@@ -92,49 +92,49 @@ namespace ObreLor {
         }
 
         private void OnFourCharacterTextChanged(object sender, EventArgs e) {
-            string pFourDigits = this.txtFourCharacter.Text.Trim();
+            string code = this.txtFourCharacter.Text.Trim();
             // Only a fourth character from F, G, J, K or M counts as a tolerance letter; any other
             // length or suffix falls through to the error path below.
-            if ((pFourDigits.Length == 4) && "FGJKM".Contains(pFourDigits[3].ToString())) {
-                double pValue = 0;
+            if ((code.Length == 4) && "FGJKM".Contains(code[3].ToString())) {
+                double value = 0;
                 System.Globalization.NumberFormatInfo numberInfo = new System.Globalization.NumberFormatInfo();
                 numberInfo.NumberDecimalSeparator = ".";
                 // R and N both become the decimal point, and the leading "0" lets a code that
                 // starts with one still parse. For example "4N7J" gives "04.7", and "R47K" gives
                 // "0.47".
-                if (double.TryParse("0" + pFourDigits.Substring(0, 3).Replace('R', '.').Replace('N', '.'), System.Globalization.NumberStyles.Number, numberInfo, out pValue)) {
-                    int pTolerance = 1;
-                    switch (pFourDigits[3]) {
+                if (double.TryParse("0" + code.Substring(0, 3).Replace('R', '.').Replace('N', '.'), System.Globalization.NumberStyles.Number, numberInfo, out value)) {
+                    int tolerance = 1;
+                    switch (code[3]) {
                         case 'F':
-                            pTolerance = 1;
+                            tolerance = 1;
                             break;
                         case 'G':
-                            pTolerance = 2;
+                            tolerance = 2;
                             break;
                         case 'J':
-                            pTolerance = 5;
+                            tolerance = 5;
                             break;
                         case 'K':
-                            pTolerance = 10;
+                            tolerance = 10;
                             break;
                         case 'M':
-                            pTolerance = 20;
+                            tolerance = 20;
                             break;
                     }
                     // An R code is read in microhenry and scaled to nanohenry, so "R47K" shows 470
                     // nH, while an N code is already in nanohenry. Only one R is assumed; a second
                     // R makes the parse fail.
-                    if (pFourDigits.Contains("R")) {
-                        pValue *= 1000.0; //das R kenn nur einmal vorkommen
+                    if (code.Contains("R")) {
+                        value *= 1000.0; //das R kenn nur einmal vorkommen
                     }
                     this.txtFourCharacter.Error = false;
-                    this.SetValues(pValue, pTolerance);
+                    this.SetValues(value, tolerance);
                     return;
                 }
             }
             // An empty box is not flagged as an error and just clears the outputs; any other text
             // that does not decode is flagged.
-            this.txtFourCharacter.Error = pFourDigits.Length > 0;
+            this.txtFourCharacter.Error = code.Length > 0;
             this.SetValues(0, 0);
         }
 
