@@ -23,13 +23,13 @@ namespace ObreLor
         {
             // The two digit bands form a two-digit number, which the multiplier then scales into
             // picofarads, so 4, 7 and ×1000 give 47000 pF.
-            double dbl = (cmbFirst.Value * 10 + cmbSecond.Value) * cmbMultiplicator.Value;
+            double value = (cmbFirst.Value * 10 + cmbSecond.Value) * cmbMultiplicator.Value;
 
-            txtPico.Text = dbl.ToString(ObreLorForm.DblFormat);
+            txtPico.Text = value.ToString(ObreLorForm.DblFormat);
             // Dividing by 1000 and 1000000 turns the picofarad value into nano- and microfarads,
             // so 47000 pF shows as 47 nF and 0.047 µF.
-            txtNano.Text = (dbl / 1000).ToString(ObreLorForm.DblFormat);
-            txtMikron.Text = (dbl / 1000000).ToString(ObreLorForm.DblFormat);
+            txtNano.Text = (value / 1000).ToString(ObreLorForm.DblFormat);
+            txtMikron.Text = (value / 1000000).ToString(ObreLorForm.DblFormat);
             txtVTolerance.Text = cmbTolereance.Text + " %";
             txtVVoltage.Text = cmbVoltage.Text +" V";
         }

@@ -26,11 +26,11 @@ namespace ObreLor
         private void OnSelectedIndexChanged(object sender, EventArgs e)
         {
             // The multiplier band is held in picofarads, so 4, 7 and x 1 µF give 4700000 pF.
-            double dbl = (cmbFirst.Value * 10 + cmbSecond.Value) * cmbMultiplicator.Value;
+            double value = (cmbFirst.Value * 10 + cmbSecond.Value) * cmbMultiplicator.Value;
 
-            txtPico.Text = dbl.ToString(ObreLorForm.DblFormat);
-            txtNano.Text = (dbl / 1000).ToString(ObreLorForm.DblFormat);
-            txtMikron.Text = (dbl / 1000000).ToString(ObreLorForm.DblFormat);
+            txtPico.Text = value.ToString(ObreLorForm.DblFormat);
+            txtNano.Text = (value / 1000).ToString(ObreLorForm.DblFormat);
+            txtMikron.Text = (value / 1000000).ToString(ObreLorForm.DblFormat);
             txtVVoltage.Text = cmbVoltage.Text + " V";
         }
     }

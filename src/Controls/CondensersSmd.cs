@@ -99,21 +99,21 @@ namespace ObreLor.Controls
         /// </summary>
         private void OnTwoCharacterTextChanged(object sender, EventArgs e)
         {
-            string immeText = txtTwoCharacter.Text.Trim();
+            string code = txtTwoCharacter.Text.Trim();
 
             // OK, valid "one - one"
-            if (immeText.Length == 2)
+            if (code.Length == 2)
             {
                 // A valid code is exactly two characters: one from TwoCharFirst followed by one
                 // from TwoCharSecond. The value is the product of their Values in picofarads, with
                 // 5 % tolerance. Empty text clears the results without flagging an error.
                 foreach (CharValue cv in ParamValues.TwoCharFirst)
                 {
-                    if (immeText[0] == cv.Character)
+                    if (code[0] == cv.Character)
                     {
                         foreach (CharValue cvs in ParamValues.TwoCharSecond)
                         {
-                            if (immeText[1] == cvs.Character)
+                            if (code[1] == cvs.Character)
                             {
                                 txtTwoCharacter.Error = false;
                                 SetValues(cv.Value * cvs.Value, 5, 0);
@@ -128,7 +128,7 @@ namespace ObreLor.Controls
             }
 
             // default return - an error
-            txtTwoCharacter.Error = (immeText.Length != 0);
+            txtTwoCharacter.Error = (code.Length != 0);
             SetValues(0, 0, 0);
         }
 
@@ -182,37 +182,37 @@ namespace ObreLor.Controls
         /// </summary>
         private void OnThreeDigitsTextChanged(object sender, EventArgs e)
         {
-            string immeText = txtThreeDigits.Text.Trim();
+            string code = txtThreeDigits.Text.Trim();
 
-            if (immeText.Length == 0)
+            if (code.Length == 0)
             {
                 // return for erased text
                 SetValues(0, 0, 0);
             }
-            else if (immeText.Length == 3)
+            else if (code.Length == 3)
             {
                 double val = 0;
                 double mult = 0;
 
                 // Once a p, n or µ is present, the third character is never treated as a
                 // multiplier. The letter stands for the decimal point and also sets the unit.
-                if ((immeText.Contains("p") || (immeText.Contains("n")) || immeText.Contains("µ")))
+                if ((code.Contains("p") || (code.Contains("n")) || code.Contains("µ")))
                 {
                     // special case, after prefix no bases!
                     StringBuilder mantStr = new StringBuilder("0"); // prefix zero
-                    mantStr.Append(immeText);
+                    mantStr.Append(code);
 
-                    if (immeText.Contains("p"))
+                    if (code.Contains("p"))
                     {
                         mantStr.Replace('p', '.'); // value is extended now...
                         mult = 1; // default value, Pico units
                     }
-                    if (immeText.Contains("n"))
+                    if (code.Contains("n"))
                     {
                         mantStr.Replace('n', '.'); // value is extended now...
                         mult = 1000; // Nano units were stored in Pico units
                     }
-                    if (immeText.Contains("µ"))
+                    if (code.Contains("µ"))
                     {
                         mantStr.Replace('µ', '.'); // value is extended now...
                         mult = 1000000; // Micro units were stored in Pico units
@@ -233,11 +233,11 @@ namespace ObreLor.Controls
                 {
                     // The first two characters are the significant figures and the third is the
                     // power of ten. For example "473" gives 47 * 1000 = 47000 pF, which is 47 nF.
-                    if (double.TryParse(immeText.Substring(0, 2), out val))
+                    if (double.TryParse(code.Substring(0, 2), out val))
                     {
                         double multip = 0;
 
-                        switch (immeText[2])
+                        switch (code[2])
                         {
                             case '0':
                                 multip = 1;
@@ -278,7 +278,7 @@ namespace ObreLor.Controls
                     }
                 }
             }
-            txtThreeDigits.Error = (immeText.Length != 0);
+            txtThreeDigits.Error = (code.Length != 0);
             SetValues(0, 0, 0);
         }
 
@@ -335,9 +335,9 @@ namespace ObreLor.Controls
         /// </summary>
         private void OnTantalTextChanged(object sender, EventArgs e)
         {
-            string immeText = txtTantal.Text.Trim();
+            string code = txtTantal.Text.Trim();
 
-            if (immeText.Length == 4)
+            if (code.Length == 4)
             {
                 string volt = "eGJACDEVH";
                 double val = 0;
@@ -345,21 +345,21 @@ namespace ObreLor.Controls
 
                 // The front position is checked first. When both ends hold voltage letters, the
                 // last one lands in mult and the check below flags the code.
-                if (volt.Contains(immeText.Substring(0, 1)))
+                if (volt.Contains(code.Substring(0, 1)))
                 {
-                    if (double.TryParse(immeText.Substring(1, 2), out val))
+                    if (double.TryParse(code.Substring(1, 2), out val))
                     {
-                        mult = immeText[3];
+                        mult = code[3];
                     }
-                    volt_ch = immeText[0];
+                    volt_ch = code[0];
                 }
-                else if (volt.Contains(immeText.Substring(3, 1)))
+                else if (volt.Contains(code.Substring(3, 1)))
                 {
-                    if (double.TryParse(immeText.Substring(0, 2), out val))
+                    if (double.TryParse(code.Substring(0, 2), out val))
                     {
-                        mult = immeText[2];
+                        mult = code[2];
                     }
-                    volt_ch = immeText[3];
+                    volt_ch = code[3];
                 }
 
                 // mult is no digit when neither end holds a voltage letter, the two digits do not
@@ -494,16 +494,16 @@ namespace ObreLor.Controls
         /// </summary>
         private void OnAluminumElectrolyticTextChanged(object sender, EventArgs e)
         {
-            string immeText = txtAluminumElectrolytic.Text.Trim();
+            string code = txtAluminumElectrolytic.Text.Trim();
 
-            if (immeText.Length == 3)
+            if (code.Length == 3)
             {
-                if ((immeText.Contains("R")))
+                if ((code.Contains("R")))
                 {
                     double val = 0;
                     // The leading zero lets a code such as "R47" parse as "0.47", whatever the
                     // user's culture.
-                    if (double.TryParse("0" + immeText.Replace('R', '.'), System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.InvariantInfo, out val))
+                    if (double.TryParse("0" + code.Replace('R', '.'), System.Globalization.NumberStyles.Number, System.Globalization.NumberFormatInfo.InvariantInfo, out val))
                     {
                         txtAluminumElectrolytic.Error = false;
                         SetValues(val * 1000000, 0, 0);
@@ -511,7 +511,7 @@ namespace ObreLor.Controls
                     }
                 }
             }
-            else if (immeText.Length == 4)
+            else if (code.Length == 4)
             {
                 string volt = "CDEFGH";
                 double val = 0;
@@ -519,21 +519,21 @@ namespace ObreLor.Controls
 
                 // The front position is checked first. When both ends hold voltage letters, the
                 // last one lands in mult and the check below flags the code.
-                if (volt.Contains(immeText.Substring(0, 1)))
+                if (volt.Contains(code.Substring(0, 1)))
                 {
-                    if (double.TryParse(immeText.Substring(1, 2), out val))
+                    if (double.TryParse(code.Substring(1, 2), out val))
                     {
-                        mult = immeText[3];
+                        mult = code[3];
                     }
-                    volt_ch = immeText[0];
+                    volt_ch = code[0];
                 }
-                else if (volt.Contains(immeText.Substring(3, 1)))
+                else if (volt.Contains(code.Substring(3, 1)))
                 {
-                    if (double.TryParse(immeText.Substring(0, 2), out val))
+                    if (double.TryParse(code.Substring(0, 2), out val))
                     {
-                        mult = immeText[2];
+                        mult = code[2];
                     }
-                    volt_ch = immeText[3];
+                    volt_ch = code[3];
                 }
 
                 if (char.IsDigit(mult))
