@@ -18,34 +18,34 @@ namespace ObreLor
 
 		//  ##############################  protected  ############################## 
 
-		protected override void OnLoad(EventArgs _EventArgs)
+		protected override void OnLoad(EventArgs e)
 		{
-			base.OnLoad(_EventArgs);
+			base.OnLoad(e);
 			// Recompute once after load so the text boxes show the values for the selections
 			// restored from settings before any change event fires.
-			this.OnSelectedIndexChanged(this, _EventArgs);
+			this.OnSelectedIndexChanged(this, e);
 		}
 
 		//  ##############################  private  ############################## 
 
 		//  ##########  private  ########## 
 
-		private void OnSelectedIndexChanged(object sender, EventArgs _EventArgs)
+		private void OnSelectedIndexChanged(object sender, EventArgs e)
 		{
-			double _Value = 0;
+			double value = 0;
 
 			// Three significant digits, then the multiplier, e.g. digits 4, 7, 0 with multiplier
 			// 10 give 470 x 10 = 4700 ohms.
-			_Value = (
+			value = (
 				((this.cmbFirst.Value * 100) + (this.cmbSecond.Value * 10) + (this.cmbThird.Value))
 				* this.cmbMultiplicator.Value
 			);
 
-			this.txtOhm.Text = _Value.ToString(ObreLorForm.DblFormat);
+			this.txtOhm.Text = value.ToString(ObreLorForm.DblFormat);
 			// Kilo- and mega-ohm fields are the same value divided by 1000 and 1000000, so 4700
 			// shows as 4.7 and 0.0047.
-			this.txtKOhm.Text = (_Value / 1000.0).ToString(ObreLorForm.DblFormat);
-			this.txtMOhm.Text = (_Value / 1000000.0).ToString(ObreLorForm.DblFormat);
+			this.txtKOhm.Text = (value / 1000.0).ToString(ObreLorForm.DblFormat);
+			this.txtMOhm.Text = (value / 1000000.0).ToString(ObreLorForm.DblFormat);
 			this.txtVTolerance.Text = this.cmbTolerance.Text + " %";
 			// The coefficient is shown as the selected item text followed by a fixed unit.
 			this.txtVTemperature.Text = this.cmbTemperature.Text + " x 10^-6/°C";

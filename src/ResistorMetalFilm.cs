@@ -46,20 +46,20 @@ namespace ObreLor {
             // The three digit bands form a three-digit number, which the multiplier band then
             // scales. For example 4, 7, 0 with a multiplier value of 100 gives 470 × 100 = 47000
             // Ω, which shows as 47 kΩ and 0.047 MΩ.
-            double pValue = ((cmbFirst.Value * 100.0 + cmbSecond.Value * 10.0 + cmbThird.Value) * cmbMultiplicator.Value);
-            this.txtOhm.Text = pValue.ToString(ObreLorForm.DblFormat);
-            this.txtKOhm.Text = (pValue / 1000).ToString(ObreLorForm.DblFormat);
-            this.txtMOhm.Text = (pValue / 1000000).ToString(ObreLorForm.DblFormat);
+            double value = ((cmbFirst.Value * 100.0 + cmbSecond.Value * 10.0 + cmbThird.Value) * cmbMultiplicator.Value);
+            this.txtOhm.Text = value.ToString(ObreLorForm.DblFormat);
+            this.txtKOhm.Text = (value / 1000).ToString(ObreLorForm.DblFormat);
+            this.txtMOhm.Text = (value / 1000000).ToString(ObreLorForm.DblFormat);
             this.txtVTolerance.Text = cmbTolerance.Text + " %";
             this.txtVVoltage.Text = cmbVoltage.Text + " V";
         }
 
         private void OnVoltageCheckedChanged(object sender, EventArgs e) {
-            bool pEnabled = this.ckbVoltage.Checked;
-            this.cmbVoltage.Enabled = pEnabled;
+            bool state = this.ckbVoltage.Checked;
+            this.cmbVoltage.Enabled = state;
             // Switching voltage off puts the voltage list back on its first entry and disables it,
             // so the shown voltage is always the first entry in that case.
-            if (!pEnabled) {
+            if (!state) {
                 this.cmbVoltage.SelectedIndex = 0;
             }
             // Recalculates because the voltage text may have changed without raising a selection
