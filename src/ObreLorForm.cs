@@ -57,22 +57,22 @@ namespace ObreLor
         {
             // Array order must match the tab order in tclMain (resistors, capacitors, diodes,
             // inductances), because n is used as the tab index.
-            ToolStripMenuItem[]	velem = new ToolStripMenuItem[4] {menResistors, menCondencers, menDiodes, menInductances };
+            ToolStripMenuItem[]	menelem = new ToolStripMenuItem[4] {menResistors, menCondencers, menDiodes, menInductances };
             ToolStripButton[] btnelem = new ToolStripButton[4] {tsbResistors, tsbCondencers, tsbDiodes, tsbInductances};
             for (int n = 0; n < 4; n++)
             {
                 // The type checks come before each cast, so a menu item and a toolbar button can
                 // share this handler without a failed cast.
-                if ((sender is ToolStripMenuItem && velem[n] == (ToolStripMenuItem)sender) ||
+                if ((sender is ToolStripMenuItem && menelem[n] == (ToolStripMenuItem)sender) ||
                         (sender is ToolStripButton && btnelem[n] == (ToolStripButton)sender))
                 {
-                    velem[n].Checked = true;
+                    menelem[n].Checked = true;
                     btnelem[n].Checked = true;
                     tclMain.SelectedIndex = n;
                 }
                 else
                 {
-                    velem[n].Checked = false;
+                    menelem[n].Checked = false;
                     btnelem[n].Checked = false;
                 }
             }
