@@ -187,12 +187,12 @@ namespace ObreLor
 
 			CodeItem item = new(this, e.Index);
 
-			Color font = Color.Black;
+			Color textColor = Color.Black;
 			if (item.Color != Color.Empty)
 			{
 				// Colours with all channels at 134 or below count as dark and get white text. For
 				// example (128,128,128) is dark, but (135,0,0) keeps black text.
-				if (item.Color.R <= 134 && item.Color.G <= 134 && item.Color.B <= 134) font = Color.White;
+				if (item.Color.R <= 134 && item.Color.G <= 134 && item.Color.B <= 134) textColor = Color.White;
 				using (SolidBrush brush = new SolidBrush(item.Color)) e.Graphics.FillRectangle(brush, e.Bounds);
 			}
 
@@ -202,7 +202,7 @@ namespace ObreLor
 				_langList.GetText(item.Text),
 				Font,
 				new Point(e.Bounds.Left + 2, e.Bounds.Top + 1),
-				font
+				textColor
 			);
 		}
 
